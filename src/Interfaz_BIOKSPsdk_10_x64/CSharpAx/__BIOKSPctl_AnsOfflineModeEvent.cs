@@ -1,0 +1,16 @@
+namespace AxprBIOKSPctl
+{
+    public class __BIOKSPctl_AnsOfflineModeEvent
+    {
+        public byte uiAppId;
+        public byte uiNodeId;
+        public byte status;
+
+        public __BIOKSPctl_AnsOfflineModeEvent(byte uiAppId, byte uiNodeId, byte status)
+        {
+            this.uiAppId = uiAppId;
+            this.uiNodeId = uiNodeId;
+            this.status = status;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace AxprBIOKSPctl
+{
+    public class __BIOKSPctl_AnsUserAddEvent
+    {
+        public byte uiAppId;
+        public byte uiNodeId;
+        public byte errCod;
+
+        public __BIOKSPctl_AnsUserAddEvent(byte uiAppId, byte uiNodeId, byte errCod)
+        {
+            this.uiAppId = uiAppId;
+            this.uiNodeId = uiNodeId;
+            this.errCod = errCod;
+        }
+    }
+}
