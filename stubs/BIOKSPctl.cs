@@ -21,7 +21,7 @@ namespace prBIOKSPctl
             public byte App, Node, Kind, Model; // Kind: 1 BIOMAX2, 2 KBIO2
             public string IP;
             public byte? LastSelCfg;
-            public bool Offline, Locked, Backlight;
+            public bool Offline, Backlight;
             public string Display = "", PendingFPID;
             public byte DigitalInput;
             public readonly Dictionary<byte, byte> Config = new Dictionary<byte, byte>();
@@ -244,7 +244,7 @@ namespace prBIOKSPctl
 
         public byte LockTerminal(byte app, byte node, Boolean mode)
         {
-            return Send(app, node, t => { t.Locked = mode; byte status = Bit(mode); sink.AnsLock(ref app, ref node, ref status); });
+            return Send(app, node, t => { byte status = Bit(mode); sink.AnsLock(ref app, ref node, ref status); });
         }
 
         public void PressKey(byte app, byte node, string key)
