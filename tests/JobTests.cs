@@ -213,7 +213,6 @@ public class JobTests : AttachedControl
         ax.AnsOutputUART += (s, e) => answers.Add("OutputUART");
         ax.AnsInputUART += (s, e) => answers.Add($"InputUART {e.numUART} {e.ins} {e.data}");
         Terminal.DigitalInput = 0x05;
-        ax.OnTrack += (s, e) => { };
         control.SwipeCard(1, 2, 2, "998877");
 
         ax.TxDigitalInput(1, 2);
