@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace AxprBIOKSPctl
 {
@@ -176,7 +175,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortRem", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortRem(sAddress, Convert.ToInt16(1001), Convert.ToInt16(0));
+            byte retVal = ocx.OpenPortRem(sAddress, 1001, 0);
             
             return retVal;
         }
@@ -209,7 +208,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortTCP", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortTCP(sAddress, Convert.ToInt16(1001), Convert.ToInt16(0));
+            byte retVal = ocx.OpenPortTCP(sAddress, 1001, 0);
             
             return retVal;
         }
