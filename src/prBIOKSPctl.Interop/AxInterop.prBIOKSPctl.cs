@@ -17,9 +17,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SetOfflineMode", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SetOfflineMode(uiAppId, uiNodeId, mode);
-            
-            return retVal;
+            return ocx.SetOfflineMode(uiAppId, uiNodeId, mode);
         }
 
        	public virtual byte GetTALogCount(byte uiAppId, byte uiNodeId)
@@ -28,9 +26,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetTALogCount", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetTALogCount(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.GetTALogCount(uiAppId, uiNodeId);
         }
 
        	public virtual byte GetTALog(byte uiAppId, byte uiNodeId, ref byte mSByte, ref byte lSByte)
@@ -39,9 +35,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetTALog", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetTALog(uiAppId, uiNodeId, ref mSByte, ref lSByte);
-            
-            return retVal;
+            return ocx.GetTALog(uiAppId, uiNodeId, ref mSByte, ref lSByte);
         }
 
        	public virtual byte DelAllTALog(byte uiAppId, byte uiNodeId)
@@ -50,9 +44,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("DelAllTALog", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.DelAllTALog(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.DelAllTALog(uiAppId, uiNodeId);
         }
 
        	public virtual byte AccessValidation(byte uiAppId, byte uiNodeId, byte validation)
@@ -61,9 +53,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("AccessValidation", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.AccessValidation(uiAppId, uiNodeId, validation);
-            
-            return retVal;
+            return ocx.AccessValidation(uiAppId, uiNodeId, validation);
         }
 
        	public virtual byte UserNum(byte uiAppId, byte uiNodeId)
@@ -72,9 +62,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserNum", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserNum(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.UserNum(uiAppId, uiNodeId);
         }
 
        	public virtual byte UserGet(byte uiAppId, byte uiNodeId, byte param)
@@ -83,9 +71,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserGet", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserGet(uiAppId, uiNodeId, param);
-            
-            return retVal;
+            return ocx.UserGet(uiAppId, uiNodeId, param);
         }
 
        	public virtual byte UserChk(byte uiAppId, byte uiNodeId, String sUserId)
@@ -94,9 +80,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserChk", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserChk(uiAppId, uiNodeId, sUserId);
-            
-            return retVal;
+            return ocx.UserChk(uiAppId, uiNodeId, sUserId);
         }
 
        	public virtual byte UserAdd(byte uiAppId, byte uiNodeId, String sUserId)
@@ -105,9 +89,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserAdd", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserAdd(uiAppId, uiNodeId, sUserId);
-            
-            return retVal;
+            return ocx.UserAdd(uiAppId, uiNodeId, sUserId);
         }
 
        	public virtual byte UserDel(byte uiAppId, byte uiNodeId, String sUserId)
@@ -116,9 +98,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserDel", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserDel(uiAppId, uiNodeId, sUserId);
-            
-            return retVal;
+            return ocx.UserDel(uiAppId, uiNodeId, sUserId);
         }
 
        	public virtual byte UserDelAll(byte uiAppId, byte uiNodeId)
@@ -127,9 +107,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("UserDelAll", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.UserDelAll(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.UserDelAll(uiAppId, uiNodeId);
         }
 
        	public virtual void ChkAddress(ref byte uiAppId, ref byte uiNodeId)
@@ -139,8 +117,6 @@ namespace AxprBIOKSPctl
                 throw new InvalidActiveXStateException("ChkAddress", ActiveXInvokeKind.MethodInvoke);
             }
             ocx.ChkAddress(ref uiAppId, ref uiNodeId);
-            
-            return;
         }
 
        	public virtual byte OpenPortCom(ref byte iPortNo)
@@ -150,8 +126,7 @@ namespace AxprBIOKSPctl
                 throw new InvalidActiveXStateException("OpenPortCom", ActiveXInvokeKind.MethodInvoke);
             }
             object[] _params = new object[] { iPortNo, "9600,n,8,1" };
-            System.Type mtype = typeof(prBIOKSPctl._BIOKSPctl);
-            System.Reflection.MethodInfo m = mtype.GetMethod("OpenPortCom");
+            System.Reflection.MethodInfo m = typeof(prBIOKSPctl._BIOKSPctl).GetMethod("OpenPortCom");
             byte retVal = (byte)m.Invoke(ocx, _params);
             iPortNo = (byte)_params[0];
             
@@ -164,9 +139,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortCom", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortCom(ref iPortNo, ref sParam);
-            
-            return retVal;
+            return ocx.OpenPortCom(ref iPortNo, ref sParam);
         }
 
        	public virtual byte OpenPortRem(String sAddress)
@@ -175,9 +148,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortRem", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortRem(sAddress, 1001, 0);
-            
-            return retVal;
+            return ocx.OpenPortRem(sAddress, 1001, 0);
         }
 
        	public virtual byte OpenPortRem(String sAddress, Int16 iRemotePort, Int16 iLocalPort)
@@ -186,9 +157,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortRem", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortRem(sAddress, iRemotePort, iLocalPort);
-            
-            return retVal;
+            return ocx.OpenPortRem(sAddress, iRemotePort, iLocalPort);
         }
 
        	public virtual byte OpenPortUDP(String sAddress)
@@ -197,9 +166,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortUDP", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortUDP(sAddress);
-            
-            return retVal;
+            return ocx.OpenPortUDP(sAddress);
         }
 
        	public virtual byte OpenPortTCP(String sAddress)
@@ -208,9 +175,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortTCP", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortTCP(sAddress, 1001, 0);
-            
-            return retVal;
+            return ocx.OpenPortTCP(sAddress, 1001, 0);
         }
 
        	public virtual byte OpenPortTCP(String sAddress, Int16 iRemotePort, Int16 iLocalPort)
@@ -219,9 +184,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OpenPortTCP", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OpenPortTCP(sAddress, iRemotePort, iLocalPort);
-            
-            return retVal;
+            return ocx.OpenPortTCP(sAddress, iRemotePort, iLocalPort);
         }
 
        	public virtual void ClosePort()
@@ -231,8 +194,6 @@ namespace AxprBIOKSPctl
                 throw new InvalidActiveXStateException("ClosePort", ActiveXInvokeKind.MethodInvoke);
             }
             ocx.ClosePort();
-            
-            return;
         }
 
        	public virtual String GetVersion()
@@ -241,9 +202,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            String retVal = ocx.GetVersion();
-            
-            return retVal;
+            return ocx.GetVersion();
         }
 
        	public virtual byte SetUpBIOMAX2(byte uiAppId, byte uiNodeId, byte model)
@@ -253,11 +212,8 @@ namespace AxprBIOKSPctl
                 throw new InvalidActiveXStateException("SetUpBIOMAX2", ActiveXInvokeKind.MethodInvoke);
             }
             object[] _params = new object[] { uiAppId, uiNodeId, model, "" };
-            System.Type mtype = typeof(prBIOKSPctl._BIOKSPctl);
-            System.Reflection.MethodInfo m = mtype.GetMethod("SetUpBIOMAX2");
-            byte retVal = (byte)m.Invoke(ocx, _params);
-
-            return retVal;
+            System.Reflection.MethodInfo m = typeof(prBIOKSPctl._BIOKSPctl).GetMethod("SetUpBIOMAX2");
+            return (byte)m.Invoke(ocx, _params);
         }
 
        	public virtual byte SetUpBIOMAX2(byte uiAppId, byte uiNodeId, byte model, ref String sIPAddress)
@@ -266,9 +222,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SetUpBIOMAX2", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SetUpBIOMAX2(uiAppId, uiNodeId, model, ref sIPAddress);
-            
-            return retVal;
+            return ocx.SetUpBIOMAX2(uiAppId, uiNodeId, model, ref sIPAddress);
         }
 
        	public virtual byte SetUpKBIO2(byte uiAppId, byte uiNodeId, byte model)
@@ -278,11 +232,8 @@ namespace AxprBIOKSPctl
                 throw new InvalidActiveXStateException("SetUpKBIO2", ActiveXInvokeKind.MethodInvoke);
             }
             object[] _params = new object[] { uiAppId, uiNodeId, model, "" };
-            System.Type mtype = typeof(prBIOKSPctl._BIOKSPctl);
-            System.Reflection.MethodInfo m = mtype.GetMethod("SetUpKBIO2");
-            byte retVal = (byte)m.Invoke(ocx, _params);
-
-            return retVal;
+            System.Reflection.MethodInfo m = typeof(prBIOKSPctl._BIOKSPctl).GetMethod("SetUpKBIO2");
+            return (byte)m.Invoke(ocx, _params);
         }
 
        	public virtual byte SetUpKBIO2(byte uiAppId, byte uiNodeId, byte model, ref String sIPAddress)
@@ -291,9 +242,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SetUpKBIO2", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SetUpKBIO2(uiAppId, uiNodeId, model, ref sIPAddress);
-            
-            return retVal;
+            return ocx.SetUpKBIO2(uiAppId, uiNodeId, model, ref sIPAddress);
         }
 
        	public virtual byte TestNodeLink(byte uiAppId, byte uiNodeId)
@@ -302,9 +251,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("TestNodeLink", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.TestNodeLink(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.TestNodeLink(uiAppId, uiNodeId);
         }
 
        	public virtual byte HotReset(byte uiAppId, byte uiNodeId)
@@ -313,9 +260,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("HotReset", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.HotReset(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.HotReset(uiAppId, uiNodeId);
         }
 
        	public virtual byte GetFirmwareVersion(byte uiAppId, byte uiNodeId)
@@ -324,9 +269,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetFirmwareVersion", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetFirmwareVersion(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.GetFirmwareVersion(uiAppId, uiNodeId);
         }
 
        	public virtual byte SetConfig(byte uiAppId, byte uiNodeId, byte param, byte valPar)
@@ -335,9 +278,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SetConfig", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SetConfig(uiAppId, uiNodeId, param, valPar);
-            
-            return retVal;
+            return ocx.SetConfig(uiAppId, uiNodeId, param, valPar);
         }
 
        	public virtual byte GetConfig(byte uiAppId, byte uiNodeId, byte param)
@@ -346,9 +287,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetConfig", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetConfig(uiAppId, uiNodeId, param);
-            
-            return retVal;
+            return ocx.GetConfig(uiAppId, uiNodeId, param);
         }
 
        	public virtual byte SetConfigNet(byte uiAppId, byte uiNodeId, byte param, String valPar)
@@ -357,9 +296,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SetConfigNet", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SetConfigNet(uiAppId, uiNodeId, param, valPar);
-            
-            return retVal;
+            return ocx.SetConfigNet(uiAppId, uiNodeId, param, valPar);
         }
 
        	public virtual byte GetConfigNet(byte uiAppId, byte uiNodeId, byte param)
@@ -368,9 +305,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetConfigNet", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetConfigNet(uiAppId, uiNodeId, param);
-            
-            return retVal;
+            return ocx.GetConfigNet(uiAppId, uiNodeId, param);
         }
 
        	public virtual byte FactoryConfig(byte uiAppId, byte uiNodeId)
@@ -379,9 +314,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("FactoryConfig", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.FactoryConfig(uiAppId, uiNodeId, 0);
-            
-            return retVal;
+            return ocx.FactoryConfig(uiAppId, uiNodeId, 0);
         }
 
        	public virtual byte FactoryConfig(byte uiAppId, byte uiNodeId, byte selCfg)
@@ -390,9 +323,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("FactoryConfig", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.FactoryConfig(uiAppId, uiNodeId, selCfg);
-            
-            return retVal;
+            return ocx.FactoryConfig(uiAppId, uiNodeId, selCfg);
         }
 
        	public virtual byte ApplyConfig(byte uiAppId, byte uiNodeId)
@@ -401,9 +332,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("ApplyConfig", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.ApplyConfig(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.ApplyConfig(uiAppId, uiNodeId);
         }
 
        	public virtual byte ActivateDigitalOutput(byte uiAppId, byte uiNodeId, byte numOut, byte tTime)
@@ -412,9 +341,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("ActivateDigitalOutput", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.ActivateDigitalOutput(uiAppId, uiNodeId, numOut, tTime);
-            
-            return retVal;
+            return ocx.ActivateDigitalOutput(uiAppId, uiNodeId, numOut, tTime);
         }
 
        	public virtual byte SwitchDigitalOutput(byte uiAppId, byte uiNodeId, byte numOut, Boolean mode)
@@ -423,9 +350,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SwitchDigitalOutput", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SwitchDigitalOutput(uiAppId, uiNodeId, numOut, mode);
-            
-            return retVal;
+            return ocx.SwitchDigitalOutput(uiAppId, uiNodeId, numOut, mode);
         }
 
        	public virtual byte ActivateRelay(byte uiAppId, byte uiNodeId, byte numRelay, byte tTime)
@@ -434,9 +359,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("ActivateRelay", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.ActivateRelay(uiAppId, uiNodeId, numRelay, tTime);
-            
-            return retVal;
+            return ocx.ActivateRelay(uiAppId, uiNodeId, numRelay, tTime);
         }
 
        	public virtual byte SwitchRelay(byte uiAppId, byte uiNodeId, byte numRelay, Boolean mode)
@@ -445,9 +368,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SwitchRelay", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SwitchRelay(uiAppId, uiNodeId, numRelay, mode);
-            
-            return retVal;
+            return ocx.SwitchRelay(uiAppId, uiNodeId, numRelay, mode);
         }
 
        	public virtual byte ClearDisplay(byte uiAppId, byte uiNodeId)
@@ -456,9 +377,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("ClearDisplay", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.ClearDisplay(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.ClearDisplay(uiAppId, uiNodeId);
         }
 
        	public virtual byte WriteDisplay(byte uiAppId, byte uiNodeId, String text)
@@ -467,9 +386,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("WriteDisplay", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.WriteDisplay(uiAppId, uiNodeId, text);
-            
-            return retVal;
+            return ocx.WriteDisplay(uiAppId, uiNodeId, text);
         }
 
        	public virtual byte WriteDisplay2(byte uiAppId, byte uiNodeId, String text, byte tLight, byte tBeep)
@@ -478,9 +395,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("WriteDisplay2", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.WriteDisplay2(uiAppId, uiNodeId, text, tLight, tBeep);
-            
-            return retVal;
+            return ocx.WriteDisplay2(uiAppId, uiNodeId, text, tLight, tBeep);
         }
 
        	public virtual byte ActivateBacklight(byte uiAppId, byte uiNodeId, byte tTime)
@@ -489,9 +404,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("ActivateBacklight", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.ActivateBacklight(uiAppId, uiNodeId, tTime);
-            
-            return retVal;
+            return ocx.ActivateBacklight(uiAppId, uiNodeId, tTime);
         }
 
        	public virtual byte SwitchBacklight(byte uiAppId, byte uiNodeId, Boolean mode)
@@ -500,9 +413,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("SwitchBacklight", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.SwitchBacklight(uiAppId, uiNodeId, mode);
-            
-            return retVal;
+            return ocx.SwitchBacklight(uiAppId, uiNodeId, mode);
         }
 
        	public virtual byte TxDigitalInput(byte uiAppId, byte uiNodeId)
@@ -511,9 +422,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("TxDigitalInput", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.TxDigitalInput(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.TxDigitalInput(uiAppId, uiNodeId);
         }
 
        	public virtual byte EnableOptBar(byte uiAppId, byte uiNodeId)
@@ -522,9 +431,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("EnableOptBar", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.EnableOptBar(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.EnableOptBar(uiAppId, uiNodeId);
         }
 
        	public virtual byte DisableOptBar(byte uiAppId, byte uiNodeId)
@@ -533,9 +440,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("DisableOptBar", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.DisableOptBar(uiAppId, uiNodeId);
-            
-            return retVal;
+            return ocx.DisableOptBar(uiAppId, uiNodeId);
         }
 
        	public virtual byte GetStatusReader(byte uiAppId, byte uiNodeId, byte numReader)
@@ -544,9 +449,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("GetStatusReader", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.GetStatusReader(uiAppId, uiNodeId, numReader);
-            
-            return retVal;
+            return ocx.GetStatusReader(uiAppId, uiNodeId, numReader);
         }
 
        	public virtual byte OutputUART(byte uiAppId, byte uiNodeId, byte numUART, String ins, String data)
@@ -555,9 +458,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("OutputUART", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.OutputUART(uiAppId, uiNodeId, numUART, ins, data);
-            
-            return retVal;
+            return ocx.OutputUART(uiAppId, uiNodeId, numUART, ins, data);
         }
 
        	public virtual byte LockTerminal(byte uiAppId, byte uiNodeId, Boolean mode)
@@ -566,9 +467,7 @@ namespace AxprBIOKSPctl
             {
                 throw new InvalidActiveXStateException("LockTerminal", ActiveXInvokeKind.MethodInvoke);
             }
-            byte retVal = ocx.LockTerminal(uiAppId, uiNodeId, mode);
-            
-            return retVal;
+            return ocx.LockTerminal(uiAppId, uiNodeId, mode);
         }
 
         #endregion Proxy Methods
