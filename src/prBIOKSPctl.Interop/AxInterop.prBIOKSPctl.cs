@@ -472,7 +472,7 @@ namespace AxprBIOKSPctl
 
         #endregion Proxy Methods
 
-        #region Event Handler Delegates
+        #region Events
       	public event __BIOKSPctl_AnsUserDelAllEventHandler AnsUserDelAll;
 
        	public event __BIOKSPctl_OnKeyEventHandler OnKey;
