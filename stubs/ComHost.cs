@@ -10,9 +10,9 @@ namespace prBIOKSPctl
     {
         public static void Attach(AxHost host, BIOKSPctl control, __BIOKSPctl sink)
         {
-            const BindingFlags instance = BindingFlags.Instance | BindingFlags.NonPublic;
-            typeof(AxHost).GetField("instance", instance).SetValue(host, control);
-            typeof(AxHost).GetMethod("AttachInterfaces", instance).Invoke(host, null);
+            const BindingFlags nonPublicInstance = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(AxHost).GetField("instance", nonPublicInstance).SetValue(host, control);
+            typeof(AxHost).GetMethod("AttachInterfaces", nonPublicInstance).Invoke(host, null);
             control.sink = sink;
         }
     }
